@@ -28,6 +28,26 @@ namespace RaldaVel.Class
         }
         #endregion
 
+        /// <summary>
+        /// How often AutoUpdater.Check asks the updater to look for a new version.
+        /// </summary>
+        public enum CheckUpdate
+        {
+            Always,
+            EveryWeek,
+            Every2Week,
+            EveryMonth
+        }
+
+        /// <summary>
+        /// The shape of the symbol buttons, as held in ShapeBtnStatus.
+        /// </summary>
+        public enum BtnStatus
+        {
+            Full,
+            Half
+        }
+
         #region 大按鈕
 
         /// <summary>
