@@ -29,6 +29,17 @@ namespace RaldaVel
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
+            // The controls open on the stored settings, the mirror of OKBtn_Click, so OK with no
+            // change stores the same values again.
+            CHTBtn.IsChecked = (g_config.UILang == (int)AppConfig.LangID.Chinese_Tradtional);
+            CHSBtn.IsChecked = (g_config.UILang == (int)AppConfig.LangID.Chinese_Simple);
+            ENGBtn.IsChecked = (g_config.UILang == (int)AppConfig.LangID.English);
+            SmallFont.IsChecked = (g_config.FontSize == 14);
+            MediumFont.IsChecked = (g_config.FontSize == 18);
+            BigFont.IsChecked = (g_config.FontSize == 24);
+            AutoTranSignalBtn.IsChecked = (g_config.AutoTurnStringToSignal == 1);
+            AutoUpdateBtn.IsChecked = (g_config.AutoUpdate == 1);
+
             // Version.ini beside the executable supplies the Main key of the Version section shown
             // next to the product name.
             INIFile ver = new INIFile(System.Windows.Forms.Application.StartupPath + @"\Version.ini");

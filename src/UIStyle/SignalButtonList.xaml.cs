@@ -137,6 +137,15 @@ namespace RaldaVel.UIStyle
         private void FullHalfBtn_Click(object sender, RoutedEventArgs e)
         {
             BProperty.ShapBtn_Clicked = true;
+            // Checked is the half shape, the value both symbol lists read.
+            if (FullHalfBtn.IsChecked == true)
+            {
+                BProperty.ShapeBtnStatus = (int)BindingProperty.BtnStatus.Half;
+            }
+            else
+            {
+                BProperty.ShapeBtnStatus = (int)BindingProperty.BtnStatus.Full;
+            }
             
             // The inline row is rebuilt for the new shape. The drop-down is rebuilt only if it is
             // showing, and otherwise it is rebuilt on its next opening.
