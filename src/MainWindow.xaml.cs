@@ -3,7 +3,10 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.Windows;
+using System.Runtime.InteropServices;
 using System.Windows.Controls;
+using System.Windows.Data;
+using System.Windows.Interop;
 using System.Windows.Media;
 using RaldaVel.Class;
 using RaldaVel.UIStyle;
@@ -17,6 +20,23 @@ namespace RaldaVel
     {
         AppConfig g_config = (AppConfig)Application.Current.FindResource("AppConfig");
         BindingProperty g_BProperty = (BindingProperty)Application.Current.FindResource("BProperty");
+        OTIDevInfo g_otiDevInfo = (OTIDevInfo)Application.Current.FindResource("OTIDevInfo");
+
+        const int WM_APP = 0x8000;
+        /// <summary>
+        /// The device monitor's message; its wParam is one of UPPVkCtlNative.DEFINE_MSG_DEVICE_*.
+        /// </summary>
+        const int WM_DEVICE_MONITOR = WM_APP + 1;
+        /// <summary>
+        /// PPHid's message: raw data objects wait to be taken.
+        /// </summary>
+        const int WM_HID_DATA = WM_APP + 2;
+
+        IntPtr g_hWnd;
+        /// <summary>
+        /// PPHid's handle while the device is open, else zero.
+        /// </summary>
+        IntPtr g_hidHandle = IntPtr.Zero;
 
         /// <summary>
         /// The UI texts; About replaces it after the interface language changes.
@@ -164,8 +184,124 @@ namespace RaldaVel
             Close();
         }
 
+        /// <summary>
+        /// Starts speech and the device monitor, and reads the device that is already plugged in.
+        /// </summary>
+        private void Window_Loaded(object sender, RoutedEventArgs e)
+        {
+            DebugWriter.WriteLog("[Window_Loaded]Function Begin");
+            g_hWnd = new WindowInteropHelper(this).Handle;
+            HwndSource.FromHwnd(g_hWnd).AddHook(WndProc);
+
+            PPOnlineTTS.PPOnlineTTS_Initialize(PPOnlineTTS.SpeakCb);
+            UPPVkCtlNative.Init();
+            UPPVkCtlNative.StartMonitor(g_hWnd, WM_DEVICE_MONITOR);
+            if (g_otiDevInfo.GetDeviceInfo() == 0)
+            {
+                new ShowUpdateMessage(g_BProperty.CheckDevice_String, false) { Owner = this }.Show();
+            }
+            DebugWriter.WriteLog("[Window_Loaded]Function End");
+        }
+
+        private IntPtr WndProc(IntPtr hwnd, int msg, IntPtr wParam, IntPtr lParam, ref bool handled)
+        {
+            if (msg == WM_DEVICE_MONITOR)
+            {
+                OnDeviceEvent(wParam.ToInt32());
+                handled = true;
+            }
+            else if (msg == WM_HID_DATA)
+            {
+                ReadHidData();
+                handled = true;
+            }
+            return IntPtr.Zero;
+        }
+
+        private void OnDeviceEvent(int iEvent)
+        {
+            DebugWriter.WriteLog("[OnDeviceEvent]Function Begin (event:" + iEvent + ")");
+            if (iEvent == UPPVkCtlNative.DEFINE_MSG_DEVICE_PLUG_OK)
+            {
+                ConnectStatusText.SetBinding(TextBlock.TextProperty, new Binding("Connected_Text") { Source = g_BProperty });
+                g_otiDevInfo.GetDeviceInfo();
+                CloseHid();
+                g_hidHandle = PPHidNative.Open(Convert.ToUInt32(g_otiDevInfo.m_USBVid, 16), Convert.ToUInt32(g_otiDevInfo.m_USBPid, 16), g_hWnd, WM_HID_DATA);
+                new VKMesssageBox() { Owner = this }.Show();
+            }
+            else if (iEvent == UPPVkCtlNative.DEFINE_MSG_DEVICE_UNPLUG)
+            {
+                ConnectStatusText.SetBinding(TextBlock.TextProperty, new Binding("Disconnect_Text") { Source = g_BProperty });
+                CloseHid();
+            }
+            else if (iEvent == UPPVkCtlNative.DEFINE_MSG_DEVICE_PLUG_ERR || iEvent == UPPVkCtlNative.DEFINE_MSG_DEVICE_UNKNOW_ERR)
+            {
+                new ShowUpdateMessage(g_BProperty.AskUsertoUpdate_Text, true) { Owner = this }.Show();
+            }
+            DebugWriter.WriteLog("[OnDeviceEvent]Function End");
+        }
+
+        /// <summary>
+        /// Takes every raw data object PPHid holds, each freed once; a packet's SrcLang becomes the
+        /// current source language.
+        /// </summary>
+        private void ReadHidData()
+        {
+            IntPtr rawObj;
+            while ((rawObj = PPHidNative.GetHidRawDatasObj(g_hidHandle)) != IntPtr.Zero)
+            {
+                int length = PPHidNative.GetHidRawDatasObj_Length(rawObj);
+                IntPtr buffer = Marshal.AllocHGlobal(length);
+                PPHidNative.GetHidRawDatasObj_Data(rawObj, buffer);
+                if (length >= Marshal.SizeOf(typeof(PPHidNative.Data)))
+                {
+                    PPHidNative.Data data = (PPHidNative.Data)Marshal.PtrToStructure(buffer, typeof(PPHidNative.Data));
+                    g_srcLang = (PPMLang.SrcLangString)data.SrcLang;
+                }
+                Marshal.FreeHGlobal(buffer);
+                PPHidNative.GetHidRawDatasObj_Free(rawObj);
+            }
+            UpdateSrcLangTextWidthChangeUILang();
+        }
+
+        private void CloseHid()
+        {
+            if (g_hidHandle != IntPtr.Zero)
+            {
+                PPHidNative.Close(g_hidHandle);
+                g_hidHandle = IntPtr.Zero;
+            }
+        }
+
+        private void InputText_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            g_BProperty.HasDataToSpeak = (InputText.Text.Length > 0);
+        }
+
+        /// <summary>
+        /// Speaks the text in the target language, in pieces no longer than the speech module takes.
+        /// </summary>
+        private void SpeakBtn_Click(object sender, RoutedEventArgs e)
+        {
+            PPOnlineTTS.PPOnlineTTS_StopSpeak();
+            // -1: the target language has no voice, so nothing is spoken.
+            int iVoice = g_mLang.GetIntegerByID((PPMLang.TranLangString)g_config.TranLangID);
+            if (iVoice == -1)
+            {
+                return;
+            }
+            string text = InputText.Text;
+            for (int i = 0; i < text.Length; i += PPOnlineTTS.SOLLANO_ONLINETTS_MAXSTRINGLENGTH)
+            {
+                PPOnlineTTS.PPOnlineTTS_SpeakText(iVoice, text.Substring(i, Math.Min(PPOnlineTTS.SOLLANO_ONLINETTS_MAXSTRINGLENGTH, text.Length - i)));
+            }
+        }
+
         private void Window_Closed(object sender, EventArgs e)
         {
+            CloseHid();
+            PPOnlineTTS.PPOnlineTTS_Uninitialize();
+            UPPVkCtlNative.UnInit();
             g_trayIcon.Dispose();
         }
     }
