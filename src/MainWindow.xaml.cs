@@ -2,8 +2,8 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
-using System.Windows;
 using System.Runtime.InteropServices;
+using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Interop;
@@ -50,6 +50,18 @@ namespace RaldaVel
         /// </summary>
         PPMLang.SrcLangString? g_srcLang;
 
+        /// <summary>
+        /// The working mode, a ViaConfigFile.LanguageType value; the background image follows it.
+        /// </summary>
+        public static readonly DependencyProperty LanguageModeProperty = DependencyProperty.Register("LanguageMode", typeof(int), typeof(MainWindow),
+            new PropertyMetadata((int)ViaConfigFile.LanguageType.VoiceInput));
+
+        public int LanguageMode
+        {
+            get { return (int)GetValue(LanguageModeProperty); }
+            set { SetValue(LanguageModeProperty, value); }
+        }
+
         public MainWindow()
         {
             DebugWriter.WriteLog("[MainWindow]Function Begin");
@@ -58,19 +70,36 @@ namespace RaldaVel
 
             InitializeComponent();
             InputText.FontSize = g_config.FontSize;
+            InputModeBtn.IsChecked = true;
 
             g_trayIcon = new System.Windows.Forms.NotifyIcon();
             g_trayIcon.Icon = SystemIcons.Application;
             g_trayIcon.ContextMenuStrip = new System.Windows.Forms.ContextMenuStrip();
             g_trayIcon.ContextMenuStrip.Items.Add("", null, TrayIconRestore_Click);
             g_trayIcon.ContextMenuStrip.Items.Add("", null, TrayIconExit_Click);
-            g_trayIcon.DoubleClick += TrayIconRestore_Click;
             g_trayIcon.Visible = true;
             UpdateTrayIconLang();
 
             CreateTranslateLangComboBox();
             UpdateSrcLangTextWidthChangeUILang();
             DebugWriter.WriteLog("[MainWindow]Function End");
+        }
+
+        /// <summary>
+        /// Voice input or translation; the From/To bar shows in translation only.
+        /// </summary>
+        private void ModeBtn_Checked(object sender, RoutedEventArgs e)
+        {
+            if (sender == TranModeBtn)
+            {
+                LanguageMode = (int)ViaConfigFile.LanguageType.Translation;
+                FromToBar.Visibility = Visibility.Visible;
+            }
+            else
+            {
+                LanguageMode = (int)ViaConfigFile.LanguageType.VoiceInput;
+                FromToBar.Visibility = Visibility.Collapsed;
+            }
         }
 
         /// <summary>
@@ -228,6 +257,10 @@ namespace RaldaVel
                 CloseHid();
                 g_hidHandle = PPHidNative.Open(Convert.ToUInt32(g_otiDevInfo.m_USBVid, 16), Convert.ToUInt32(g_otiDevInfo.m_USBPid, 16), g_hWnd, WM_HID_DATA);
                 new VKMesssageBox() { Owner = this }.Show();
+                if (g_config.TipWindowDontAsk != 1)
+                {
+                    new TipWindow() { Owner = this }.Show();
+                }
             }
             else if (iEvent == UPPVkCtlNative.DEFINE_MSG_DEVICE_UNPLUG)
             {

@@ -63,6 +63,15 @@ namespace RaldaVel.Class
         }
 
         /// <summary>
+        /// 1 once the user ticked "don't ask again" in the remove-hardware tip.
+        /// </summary>
+        public int TipWindowDontAsk
+        {
+            get { return ReadInt("TipWindow", "DontAsk", 0); }
+            set { WriteInt("TipWindow", "DontAsk", value); }
+        }
+
+        /// <summary>
         /// A value that is missing or not a number reads as its default.
         /// </summary>
         private static int ReadInt(string section, string key, int defaultValue)
