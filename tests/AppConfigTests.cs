@@ -25,6 +25,8 @@ namespace RaldaVel.Tests
         {
             AppConfig config = new AppConfig();
             Assert.Equal(0, config.UILang);
+            // The file now holds another section, but not this one.
+            config.AutoTurnStringToSignal = 1;
             Assert.Equal(18, config.FontSize);
             Assert.Equal(0, config.AutoUpdate);
             Assert.Equal((int)PPMLang.TranLangString.IDS_TRAN_ENGLISH, config.TranLangID);
