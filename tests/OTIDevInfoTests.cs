@@ -15,7 +15,7 @@ namespace RaldaVel.Tests
         static OTIDevInfoTests()
         {
             NativeLibrary.SetDllImportResolver(typeof(OTIDevInfo).Assembly, (name, assembly, paths) =>
-                name == @"\Module\PPVkCtl.dll" ? NativeLibrary.Load(Path.Combine(AppContext.BaseDirectory, "libPPVkCtl.so")) : IntPtr.Zero);
+                name == @"Module\PPVkCtl.dll" ? NativeLibrary.Load(Path.Combine(AppContext.BaseDirectory, "libPPVkCtl.so")) : IntPtr.Zero);
         }
 
         [Fact]

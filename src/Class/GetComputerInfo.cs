@@ -5,12 +5,11 @@ namespace RaldaVel.Class
     public class GetComputerInfo
     {
         /// <summary>
-        /// The DLL path is relative, so resolving it depends on the current directory and the
-        /// loader's search rules.
+        /// The DLL path is relative, so the DLL is found in the Module folder beside the executable.
         /// </summary>
         private const string foldername = @"\Module\";
 
-        private const string dllname = @"\Module\GetComputerInfo.dll";
+        private const string dllname = @"Module\GetComputerInfo.dll";
 
         /// <summary>
         /// Each export is marshalled back as a Unicode string.

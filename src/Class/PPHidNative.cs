@@ -16,9 +16,9 @@ namespace RaldaVel.Class
         const string foldername = @"\Module\";
         /// <summary>
         /// The DllImport path must be a compile-time constant, so the library is loaded from this
-        /// relative path on the first call into any of these functions.
+        /// relative path, beside the executable, on the first call into any of these functions.
         /// </summary>
-        const string dllname = @"\Module\PPHid.dll";
+        const string dllname = @"Module\PPHid.dll";
         //打開 PPHid 資源 避開不確定因素故Ansi
         [DllImport(dllname, CharSet = CharSet.Ansi, EntryPoint="PPOn")]
         public static extern IntPtr Open(uint iVid,uint iPid ,IntPtr hWnd ,int iMsg );

@@ -11,7 +11,7 @@ namespace RaldaVel.Class
         #region Const
 
         const string foldername = "\\Module\\";
-        const string dllname = "\\Module\\PPOnlineTTS.dll";
+        const string dllname = "Module\\PPOnlineTTS.dll";
 
         //語音合成支援語言列表
         public const int PPONLINETTS_LANG_AFRIKAANS = 1;      //阿非利卡语
@@ -62,8 +62,7 @@ namespace RaldaVel.Class
         #endregion
 
         /// <summary>
-        /// The path begins with a backslash, so the DLL is resolved against the root of the current
-        /// drive rather than the executable folder.
+        /// The path is relative, so the DLL is found in the Module folder beside the executable.
         /// </summary>
         [DllImport(dllname)]
         public static extern long PPOnlineTTS_Initialize(PPOnlineTTS_SpeakCompleteCallback SpeakCallback);

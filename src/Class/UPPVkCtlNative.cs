@@ -14,7 +14,7 @@ namespace RaldaVel.Class
         #region const
 
         const string foldername = "\\Module\\";
-        const string dllname = "\\Module\\PPVkCtl.dll";
+        const string dllname = "Module\\PPVkCtl.dll";
 
 
         //Messages
