@@ -8,6 +8,7 @@ using RaldaVel.Class;
 using System.Diagnostics;
 
 using System.Windows.Interop;
+using System.Windows.Media;
 
 
 namespace RaldaVel
@@ -64,7 +65,9 @@ namespace RaldaVel
 
             IntPtr hWnd = new WindowInteropHelper(this).Handle;
             // SWP_NOSIZE ignores the 0,0 size, and SWP_NOACTIVATE leaves focus where it was.
-            Win32Func.SetWindowPos(hWnd, Win32.HWND_TOPMOST, Convert.ToInt32(centerX), Convert.ToInt32(centerY), 0, 0, (int)Win32.uFlags.SWP_NOSIZE | (int)Win32.uFlags.SWP_NOACTIVATE);
+            // SetWindowPos takes physical pixels, so the position is scaled by the display's DPI.
+            Matrix toDevice = PresentationSource.FromVisual(this).CompositionTarget.TransformToDevice;
+            Win32Func.SetWindowPos(hWnd, Win32.HWND_TOPMOST, Convert.ToInt32(centerX * toDevice.M11), Convert.ToInt32(centerY * toDevice.M22), 0, 0, (int)Win32.uFlags.SWP_NOSIZE | (int)Win32.uFlags.SWP_NOACTIVATE);
         }
     }
 }

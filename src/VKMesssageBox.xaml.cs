@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Interop;
+using System.Windows.Media;
 using System.Windows.Threading;
 using System.Windows.Markup;
 using RaldaVel.Class;
@@ -35,7 +36,9 @@ namespace RaldaVel
             IntPtr hWnd = new WindowInteropHelper(this).Handle; ;
             // -1 is HWND_TOPMOST. Flags 0x0011 are SWP_NOSIZE | SWP_NOACTIVATE, so the box keeps
             // its size and does not take activation.
-            Win32Func.SetWindowPos(hWnd, -1, Convert.ToInt32(X_position), Convert.ToInt32(Y_position), 0, 0, 0x0011);
+            // SetWindowPos takes physical pixels, so the position is scaled by the display's DPI.
+            Matrix toDevice = PresentationSource.FromVisual(this).CompositionTarget.TransformToDevice;
+            Win32Func.SetWindowPos(hWnd, -1, Convert.ToInt32(X_position * toDevice.M11), Convert.ToInt32(Y_position * toDevice.M22), 0, 0, 0x0011);
 
 
             // The handler is attached on Loaded. If Loaded ran twice, Close would be called twice
