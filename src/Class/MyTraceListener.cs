@@ -26,6 +26,10 @@ namespace RaldaVel.Class
                 sw = new StreamWriter(logPath, true);
             }
             sw.Write("[" + DateTime.Now + "] " + s+",");
+            // Closed here too, as in WriteLine, so no text waits in the buffer and the file is not
+            // left locked.
+            sw.Close();
+            sw = null;
         }
 
         public override void WriteLine(string s)
