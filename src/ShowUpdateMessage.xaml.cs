@@ -49,15 +49,15 @@ namespace RaldaVel
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             // Owner must be a MainWindow set before showing the window, or this cast fails.
-            MainWindow userControl = (MainWindow)Owner;
+            MainWindow mainWindow = (MainWindow)Owner;
 
             // 先確認Root window 的位置
             double mainWindowLeft = Application.Current.MainWindow.Left;
             double mainWindowTop = System.Windows.Application.Current.MainWindow.Top;
             // Example: main window at Left 100, owner width 800, gives a centre of 500. A 300-wide
             // dialog then goes at 350.
-            double mainWindowCenterX = mainWindowLeft + (userControl.ActualWidth / 2);
-            double mainWindowCenterY = mainWindowTop + (userControl.ActualHeight / 2);
+            double mainWindowCenterX = mainWindowLeft + (mainWindow.ActualWidth / 2);
+            double mainWindowCenterY = mainWindowTop + (mainWindow.ActualHeight / 2);
 
             // 確認目前wndPin位置
             double centerX = mainWindowCenterX - (this.ActualWidth / 2);

@@ -37,12 +37,12 @@ namespace RaldaVel.Tests
                 Assert.Equal(new[] { "T1", "0B05", "Vendor", "1A2C", "Dongle", "SN42", "SV", "SP", "E:", "kept", "語音", "O=1" },
                     new[] { info.m_TargetID, info.m_USBVid, info.m_USBVid_String, info.m_USBPid, info.m_USBPid_String, info.m_USBSN,
                         info.m_ScsiVid_String, info.m_ScsiPid_String, info.m_Drive, info.m_ChipID, info.m_TSBNumber, info.m_orgString });
-                Assert.Equal("SN42", info.GetStringByTapName("USBSN"));
+                Assert.Equal("SN42", info.GetStringByTagName("USBSN"));
 
                 File.Delete(device);
                 Assert.Equal(0, info.GetDeviceInfo());
                 Assert.Equal("0B05", info.m_USBVid);
-                Assert.Equal("", info.GetStringByTapName("USBSN"));
+                Assert.Equal("", info.GetStringByTagName("USBSN"));
             }
             finally
             {

@@ -98,7 +98,7 @@ namespace RaldaVel.Class
         /// Reads a single tag from a fresh handle and returns an empty string if there is no handle
         /// or the read fails.
         /// </summary>
-        public string GetStringByTapName(string tagname)
+        public string GetStringByTagName(string tagname)
         {
             string ret = "";
             IntPtr handle = IntPtr.Zero;

@@ -22,11 +22,11 @@ public class PPMLang
         // An empty result means there is no saved choice, and the system UI language is used
         // instead. A non-empty value goes to VKLang unchanged and is not checked against "1" to
         // "3".
-        string str2 = file.Read("UILang", "LangID");
-        DebugWriter.WriteLog("Read Setting.ini by UILang, LangID, Result:" + str2);
+        string langIDStr = file.Read("UILang", "LangID");
+        DebugWriter.WriteLog("Read Setting.ini by UILang, LangID, Result:" + langIDStr);
         // The config's UILang is only assigned on this fallback path. When Setting.ini supplies
         // the id, g_config.UILang is left at whatever value it already had.
-        if (str2 == "")
+        if (langIDStr == "")
         {
             DebugWriter.WriteLog("GetSystemDefaultUILanguage()");
             // These cases compare against Windows language identifiers. Two of them share the id
@@ -36,24 +36,24 @@ public class PPMLang
             {
                 case 0x404:
                 case 0xc04:
-                    str2 = "1";
-                    this.g_config.UILang = Convert.ToInt32(str2);
+                    langIDStr = "1";
+                    this.g_config.UILang = Convert.ToInt32(langIDStr);
                     break;
 
                 case 0x804:
-                    str2 = "2";
-                    this.g_config.UILang = Convert.ToInt32(str2);
+                    langIDStr = "2";
+                    this.g_config.UILang = Convert.ToInt32(langIDStr);
                     break;
 
                 default:
-                    str2 = "3";
-                    this.g_config.UILang = Convert.ToInt32(str2);
+                    langIDStr = "3";
+                    this.g_config.UILang = Convert.ToInt32(langIDStr);
                     break;
             }
         }
         // VKLang must be created before any GetString call below. Until then GetString returns an
         // empty string, so every text bound before this point would show as blank.
-        this.multiLang = new VKLang(str2);
+        this.multiLang = new VKLang(langIDStr);
         // Each text is looked up by the enum member's name, not its number, through
         // StrID.ToString(). Renaming a StrID member changes the key that VKLang receives, while
         // renumbering it does not.
@@ -275,12 +275,12 @@ public class PPMLang
     /// </summary>
     public int GetIntegerByID(SrcLangString langID)
     {
-        int num;
-        // TryGetValue leaves num at 0 on a miss, so the explicit -1 return is what signals that no
+        int id;
+        // TryGetValue leaves id at 0 on a miss, so the explicit -1 return is what signals that no
         // id was found.
-        if ((this.m_TranslateLangID != null) && this.m_TranslateLangID.TryGetValue(langID.ToString(), out num))
+        if ((this.m_TranslateLangID != null) && this.m_TranslateLangID.TryGetValue(langID.ToString(), out id))
         {
-            return num;
+            return id;
         }
         return -1;
     }
@@ -292,10 +292,10 @@ public class PPMLang
     /// </summary>
     public int GetIntegerByID(TranLangString langID)
     {
-        int num;
-        if ((this.m_TranslateLangID != null) && this.m_SpeakVoiceLangID.TryGetValue(langID.ToString(), out num))
+        int id;
+        if ((this.m_TranslateLangID != null) && this.m_SpeakVoiceLangID.TryGetValue(langID.ToString(), out id))
         {
-            return num;
+            return id;
         }
         return -1;
     }
