@@ -152,15 +152,15 @@ namespace RaldaVel
             //multi language
             if (CHTBtn.IsChecked == true)
             {
-                g_config.UILang = 1;
+                g_config.UILang = (int)AppConfig.LangID.Chinese_Tradtional;
             }
             else if (CHSBtn.IsChecked == true)
             {
-                g_config.UILang = 2;
+                g_config.UILang = (int)AppConfig.LangID.Chinese_Simple;
             }
             else if (ENGBtn.IsChecked == true)
             {
-                g_config.UILang = 3;
+                g_config.UILang = (int)AppConfig.LangID.English;
             }
 
             if (SmallFont.IsChecked == true)

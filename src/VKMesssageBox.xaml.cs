@@ -33,12 +33,11 @@ namespace RaldaVel
             double X_position = X_Center - (this.ActualWidth / 2);
             double Y_position = Y_Center - (this.ActualHeight / 2);
             //get current windows hwnd
-            IntPtr hWnd = new WindowInteropHelper(this).Handle; ;
-            // -1 is HWND_TOPMOST. Flags 0x0011 are SWP_NOSIZE | SWP_NOACTIVATE, so the box keeps
-            // its size and does not take activation.
+            IntPtr hWnd = new WindowInteropHelper(this).Handle;
+            // The box stays on top, keeps its size and does not take activation.
             // SetWindowPos takes physical pixels, so the position is scaled by the display's DPI.
             Matrix toDevice = PresentationSource.FromVisual(this).CompositionTarget.TransformToDevice;
-            Win32Func.SetWindowPos(hWnd, -1, Convert.ToInt32(X_position * toDevice.M11), Convert.ToInt32(Y_position * toDevice.M22), 0, 0, 0x0011);
+            Win32Func.SetWindowPos(hWnd, Win32.HWND_TOPMOST, Convert.ToInt32(X_position * toDevice.M11), Convert.ToInt32(Y_position * toDevice.M22), 0, 0, (int)Win32.uFlags.SWP_NOSIZE | (int)Win32.uFlags.SWP_NOACTIVATE);
 
 
             // The handler is attached on Loaded. If Loaded ran twice, Close would be called twice

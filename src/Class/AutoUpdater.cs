@@ -18,13 +18,13 @@ namespace RaldaVel.Class
             string lang_code = "";
             switch (g_config.UILang)
             {
-                case 1:
+                case (int)AppConfig.LangID.Chinese_Tradtional:
                     lang_code = "0404";   //zh-Hant
                     break;
-                case 2:
+                case (int)AppConfig.LangID.Chinese_Simple:
                     lang_code = "0804";   //zh-Hans
                     break;
-                case 3:
+                case (int)AppConfig.LangID.English:
                     lang_code = "0409";   //en-US
                     break;
             }

@@ -17,12 +17,12 @@ namespace RaldaVel.Class
             switch(lang)
             {
                 //繁體
-                case 1:
+                case (int)AppConfig.LangID.Chinese_Tradtional:
                     img = imgRoot + "260x240_96dpi.bmp";
                     break;
 
                 //簡體
-                case 2:
+                case (int)AppConfig.LangID.Chinese_Simple:
                     // The simplified-Chinese and English tips use the "(96dpi)" naming with a
                     // language suffix, unlike the traditional file, so the names must match the
                     // resources exactly.
@@ -30,7 +30,7 @@ namespace RaldaVel.Class
                     break;
 
                 //英文
-                case 3:
+                case (int)AppConfig.LangID.English:
                     img = imgRoot + "260x240(96dpi)_英.bmp";
                     break;
             }

@@ -194,7 +194,7 @@ namespace RaldaVel.UIStyle
             }
             else
             {
-                for (int i = 0; i <= 6; i++)
+                for (int i = 0; i < g_iRowCount; i++)
                 {
                     Button btn = new Button();
                     btn.Content = FullSignalList[i];
