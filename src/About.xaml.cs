@@ -43,7 +43,7 @@ namespace RaldaVel
             // Version.ini beside the executable supplies the Main key of the Version section shown
             // next to the product name.
             INIFile ver = new INIFile(System.Windows.Forms.Application.StartupPath + @"\Version.ini");
-            PRODUCTVERSION.Content = "RaldaVel " + ver.Read("Version", "Main"); ;
+            PRODUCTVERSION.Content = "RaldaVel " + ver.Read("Version", "Main");
 
             szComputerInfo = GetPhoneInfo();
             // A blank line separates the phone block from the desktop block in the info box.
@@ -196,8 +196,6 @@ namespace RaldaVel
             win.g_mLang.SetLang();
 
             win.UpdateTrayIconLang();
-
-            int nTranLangID = g_config.TranLangID;
 
             // The translation combo box and source text width are rebuilt after the language
             // switch so their labels use the new language.

@@ -42,17 +42,13 @@ namespace RaldaVel.Class
         /// </summary>
         public string GetStringByID(string strID)
         {
-            // TryGetValue overwrites this value, so the initial "" is never returned.
-            string strReturn = "";
-            bool bGetString;
+            string strReturn;
 
             // This branch only guards the field being unset, which cannot happen once the
             // constructor has finished.
             if (m_LangStrings != null)
             {
-                bGetString = m_LangStrings.TryGetValue(strID, out strReturn);
-
-                if (bGetString == true )
+                if (m_LangStrings.TryGetValue(strID, out strReturn))
                 {
                     return strReturn;
                 }
