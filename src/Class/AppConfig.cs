@@ -19,7 +19,7 @@ namespace RaldaVel.Class
         }
 
         /// <summary>
-        /// Setting.ini under the per-user roaming AppData folder, built as PPMLang.SetLang builds it.
+        /// Setting.ini under the per-user roaming AppData folder, the file PPMLang.SetLang reads.
         /// </summary>
         public static string SettingPath
         {

@@ -17,8 +17,7 @@ public class PPMLang
         DebugWriter.WriteLog("[SetLang]Function Begin");
         // The settings file lives under the per-user roaming AppData folder, so each Windows user
         // keeps their own interface language.
-        string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Penpower\RaldaVel\Setting.ini";
-        INIFile file = new INIFile(path);
+        INIFile file = new INIFile(AppConfig.SettingPath);
         // An empty result means there is no saved choice, and the system UI language is used
         // instead. A non-empty value goes to VKLang unchanged and is not checked against "1" to
         // "3".
